@@ -1,0 +1,6 @@
+/// <summary>
+/// The base of the game's generators.
+/// </summary>
+public abstract class GeneratorBase
+{
+}

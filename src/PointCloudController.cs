@@ -1,0 +1,6 @@
+/// <summary>
+/// The point cloud that an IPointCloudSetup sets up.
+/// </summary>
+public class PointCloudController
+{
+}
