@@ -8,7 +8,7 @@ using Xunit;
 public class RulesTests
 {
 	[Fact]
-	public void ValueTypesCopyEveryField ()
+	public void ValueTypesCopyEveryField()
 	{
 		var voxels = new Voxel[1];
 		var voxel = voxels[0];
@@ -30,7 +30,7 @@ public class RulesTests
 	}
 
 	[Fact]
-	public void EnumsHoldWhatTheirCommentsSay ()
+	public void EnumsHoldWhatTheirCommentsSay()
 	{
 		Assert.Equal(WorldMode.Default, default(WorldMode));
 		Assert.Equal(new[] { WorldMode.Default }, Enum.GetValues<WorldMode>());
